@@ -575,7 +575,7 @@ namespace CalendarMaker
 				myPaint.ENorCN = StrToBool(x.GetData("config/show/ENorCN"));
 				myPaint.showmonth = StrToBool(x.GetData("config/show/showmonth"));
 				myPaint.yuelistyle = int.Parse(x.GetData("config/show/yuelistyle"));
-				myPaint.onenum = int.Parse(x.GetData("config/show/yuelistyle"));
+				myPaint.onenum = int.Parse(x.GetData("config/show/onenum"));
 				myPaint.month_Format = int.Parse(x.GetData("config/show/month_Format"));
 
 				myPaint.GN_jjrcolor = int.Parse(x.GetData("config/color/GN_jjrcolor"));
