@@ -549,7 +549,7 @@ namespace CalendarMaker
 				comboBox1.Items.Clear();
 				foreach (string style_name in style_names)
 				{
-					// Remove(0, 6) strips the leading "style\\" prefix (six characters) that
+					// Remove(0, 6) strips the leading "style" and separator (six characters) that
 					// GetFiles returns for a relative folder. The selection handler puts that
 					// prefix back to rebuild the path.
 					comboBox1.Items.Add(style_name.Remove(0, 6));
@@ -559,7 +559,7 @@ namespace CalendarMaker
 
 		void comboBox1_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			string stylepath = "style\\" + comboBox1.Text;
+			string stylepath = "style" + Path.DirectorySeparatorChar + comboBox1.Text;
 			if (File.Exists(stylepath))
 			{
 				XmlControl x = new XmlControl();
@@ -633,13 +633,13 @@ namespace CalendarMaker
 				pp = pp.Trim();
 				// Substring on an empty path would throw, but Directory.Exists has already
 				// rejected empty text. The check just avoids doubling the separator.
-				if (pp.Substring(pp.Length - 1, 1) == "\\")
+				if (pp.Substring(pp.Length - 1, 1) == Path.DirectorySeparatorChar.ToString())
 				{
 					pp = pp + myPaint.year.ToString() + "年" + myPaint.month.ToString() + "月.png";
 				}
 				else
 				{
-					pp = pp + "\\" + myPaint.year.ToString() + "年" + myPaint.month.ToString() + "月.png";
+					pp = pp + Path.DirectorySeparatorChar + myPaint.year.ToString() + "年" + myPaint.month.ToString() + "月.png";
 				}
 				// Buttons are disabled during export, but the save runs on the UI thread, so the
 				// window does not repaint until it finishes.
@@ -657,8 +657,8 @@ namespace CalendarMaker
 			pp = pp.Trim();
 			// The Length check guards Substring against an empty path before the separator is
 			// appended.
-			if (pp.Length > 0 && pp.Substring(pp.Length - 1, 1) != "\\")
-			{ pp += "\\"; }
+			if (pp.Length > 0 && pp.Substring(pp.Length - 1, 1) != Path.DirectorySeparatorChar.ToString())
+			{ pp += Path.DirectorySeparatorChar; }
 			string ppp = "";
 			if (Directory.Exists(pp))
 			{
