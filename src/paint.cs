@@ -107,8 +107,9 @@ namespace CalendarMaker
 
 
 
-            // dt3 is the column of the 1st, counted from Sunday = 0, the same numbering as
-            // DayOfWeek.
+            // dt3 is the weekday of the 1st, counted from Sunday = 0, the same numbering as
+            // DayOfWeek. When the week starts later than that weekday, it is moved on by a week
+            // so the 1st lands in the first row, at column dt3 - firstDayinweek.
             int dt3;
             if (dt1.DayOfWeek == DayOfWeek.Sunday)
             {
@@ -137,6 +138,10 @@ namespace CalendarMaker
             else
             {
                 dt3 = 6;
+            }
+            if (dt3 < firstDayinweek)
+            {
+                dt3 += 7;
             }
 
             CNDate dateCN = new CNDate();
@@ -243,7 +248,8 @@ namespace CalendarMaker
                     // Cell index in the 6×7 grid, counted from the first cell of the first row. A
                     // cell holds a day only when k lies in [dt3, dt3 + dt2). For example, a 31-day
                     // month starting on a Wednesday (dt3 = 3) with firstDayinweek = 0 fills cells
-                    // 3 to 33 with days 1 to 31.
+                    // 3 to 33 with days 1 to 31; one starting on a Sunday with firstDayinweek = 1
+                    // has dt3 = 7 and puts the 1st in the last column of the first row.
                     k = i * 7 + j + firstDayinweek;
 
                     if (k >= dt3 && k < dt3 + dt2)
