@@ -43,7 +43,9 @@ namespace CalendarMaker
 		{
 			// Called from the loader thread, so the call is marshalled back to the UI thread with
 			// Invoke. The helper then calls itself again on that thread and takes the else branch.
-			if (this.linkad1.InvokeRequired)
+			// The form is asked, not the hidden link: Mono gives a control that has no handle yet
+			// no owning thread, so the link would answer false and be shown from the loader thread.
+			if (this.InvokeRequired)
 			{
 				linkad1Invoke d = new linkad1Invoke(linkad1text);
 				this.Invoke(d, new object[] { str });
@@ -55,7 +57,7 @@ namespace CalendarMaker
 		}
 		void linkad1enabled(string str)
 		{
-			if (this.linkad1.InvokeRequired)
+			if (this.InvokeRequired)
 			{
 				linkad1Invoke d = new linkad1Invoke(linkad1enabled);
 				this.Invoke(d, new object[] { str });
@@ -71,7 +73,7 @@ namespace CalendarMaker
 		delegate void linkad2Invoke(string str);
 		void linkad2text(string str)
 		{
-			if (this.linkad2.InvokeRequired)
+			if (this.InvokeRequired)
 			{
 				linkad2Invoke d = new linkad2Invoke(linkad2text);
 				this.Invoke(d, new object[] { str });
@@ -83,7 +85,7 @@ namespace CalendarMaker
 		}
 		void linkad2enabled(string str)
 		{
-			if (this.linkad2.InvokeRequired)
+			if (this.InvokeRequired)
 			{
 				linkad2Invoke d = new linkad2Invoke(linkad2enabled);
 				this.Invoke(d, new object[] { str });
