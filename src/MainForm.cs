@@ -33,10 +33,12 @@ namespace CalendarMaker
 
 			// Fetching the link settings runs on a separate thread so a slow or unreachable server
 			// does not block the form from opening. Every control update it makes goes through the
-			// Invoke helpers below.
+			// Invoke helpers below. It starts once Load has returned: Mono raises Load while the
+			// window is still being created, before the form knows its thread, and until then the
+			// helpers' InvokeRequired answers false on any thread.
 			System.Threading.ThreadStart ts = new System.Threading.ThreadStart(loadhtml);
 			System.Threading.Thread th = new System.Threading.Thread(ts);
-			th.Start();
+			this.BeginInvoke(new MethodInvoker(th.Start));
 		}
 		delegate void linkad1Invoke(string str);
 		void linkad1text(string str)
