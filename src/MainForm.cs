@@ -35,9 +35,11 @@ namespace CalendarMaker
 			// does not block the form from opening. Every control update it makes goes through the
 			// Invoke helpers below. It starts once Load has returned: Mono raises Load while the
 			// window is still being created, before the form knows its thread, and until then the
-			// helpers' InvokeRequired answers false on any thread.
+			// helpers' InvokeRequired answers false on any thread. It is a background thread, so a
+			// download still waiting when the window closes does not keep the program running.
 			System.Threading.ThreadStart ts = new System.Threading.ThreadStart(loadhtml);
 			System.Threading.Thread th = new System.Threading.Thread(ts);
+			th.IsBackground = true;
 			this.BeginInvoke(new MethodInvoker(th.Start));
 		}
 		delegate void linkad1Invoke(string str);
@@ -125,7 +127,13 @@ namespace CalendarMaker
 				{ linkad1enabled("0"); linkad2enabled("0"); }
 			}
 			catch
-			{ linkad1enabled("0"); linkad2enabled("0"); }
+			{
+				// Once the window has closed its links can no longer be reached, and Invoke throws;
+				// nothing is left to hide then.
+				try
+				{ linkad1enabled("0"); linkad2enabled("0"); }
+				catch { }
+			}
 		}
 		void G_Font_Button_Click(object sender, System.EventArgs e)
 		{
