@@ -473,7 +473,10 @@ namespace CalendarMaker
 		void PaintOne()
 		{
 			// The preview shows a scaled copy; exports call BmpOut again and save it at full size.
-			myShowBox.Image = BitmapZoom(myPaint.BmpOut());
+			// The full-size drawing and the preview it replaces are released at once.
+			Image old = myShowBox.Image;
+			using (Bitmap bmp = myPaint.BmpOut()) myShowBox.Image = BitmapZoom(bmp);
+			if (old != null) old.Dispose();
 		}
 
 		/// <summary> 
@@ -486,6 +489,7 @@ namespace CalendarMaker
 			// along whichever side is relatively larger, so the aspect ratio is kept.
 			if (inBitmap.Width > myShowBox.Width || inBitmap.Height > myShowBox.Height)//判断图片是否过大，控件是否足够显示 
 			{
+				resultBitmap.Dispose();
 				if ((double)inBitmap.Width / inBitmap.Height > (double)myShowBox.Width / myShowBox.Height)//判断图片是否过宽，用控件宽度比图片宽度，得到宽比 
 				{
 					// Example: a 1066x388 image in a 533x388 box is wider than the box ratio, so
@@ -657,7 +661,7 @@ namespace CalendarMaker
 				// window does not repaint until it finishes.
 				button2.Enabled = false;
 				button3.Enabled = false;
-				myPaint.BmpOut().Save(pp, System.Drawing.Imaging.ImageFormat.Png);
+				using (Bitmap bmp = myPaint.BmpOut()) bmp.Save(pp, System.Drawing.Imaging.ImageFormat.Png);
 				button2.Enabled = true;
 				button3.Enabled = true;
 			}
@@ -685,7 +689,7 @@ namespace CalendarMaker
 					// The progress text is set while the UI thread is busy, so it may not repaint
 					// between months.
 					button3.Text = xx.ToString() + "/12";
-					myPaint.BmpOut().Save(ppp, System.Drawing.Imaging.ImageFormat.Png);
+					using (Bitmap bmp = myPaint.BmpOut()) bmp.Save(ppp, System.Drawing.Imaging.ImageFormat.Png);
 				}
 				button3.Text = "生成全年月历";
 				button2.Enabled = true;

@@ -412,6 +412,9 @@ namespace CalendarMaker
                     }
                 }
             }
+            g.Dispose();
+            fontG.Dispose(); fontN.Dispose(); fontXQ.Dispose(); fomonth.Dispose();
+            brushG.Dispose(); brushN.Dispose(); brushXQ.Dispose(); brushmonth.Dispose();
             return bmp;
         }
 
