@@ -232,7 +232,7 @@ namespace CalendarMaker
                         monthDS = monthenj() + "\n" + year.ToString();
                     }
 
-                    Rectangle monthDSRectangle = new Rectangle(0, 0, FK_x * (dt2 / (onenum + 1) + 1), monthFK_y);
+                    Rectangle monthDSRectangle = new Rectangle(0, 0, FK_x * (30 / onenum + 1), monthFK_y);
                     g.DrawString(monthDS, fomonth, brushmonth, monthDSRectangle, myFormat(monthDQ, 1));
                 }
             }
