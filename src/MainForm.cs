@@ -895,8 +895,10 @@ namespace CalendarMaker
 		void button7_Click(object sender, System.EventArgs e)
 		{
 			// Halving is refused unless every size is at least 10, so each one stays at 5 or more
-			// after the integer division. Example: 9 / 2 would give 4.
-			if (myPaint.FK_x > 9 && myPaint.FK_y > 9 && myPaint.NFK_y > 9 && myPaint.XQFK_y > 9 && myPaint.monthFK_y > 9)
+			// after the integer division. Example: 9 / 2 would give 4. It is refused as well unless
+			// every font size is at least 2, since a font of size 0 cannot be made.
+			if (myPaint.FK_x > 9 && myPaint.FK_y > 9 && myPaint.NFK_y > 9 && myPaint.XQFK_y > 9 && myPaint.monthFK_y > 9
+				&& myPaint.G_FontSize > 1 && myPaint.N_FontSize > 1 && myPaint.XQ_FontSize > 1 && myPaint.month_FontSize > 1)
 			{
 				myPaint.FK_x = myPaint.FK_x / 2;
 				myPaint.FK_y = myPaint.FK_y / 2;

@@ -90,6 +90,14 @@ public class MainFormTests
             Ui.Find<TextBox>(form, "XQFK_y_Box").Text = "9";
             Ui.Find<Button>(form, "button7").PerformClick();
             Assert.Equal("50", Text(form, "FK_x_Box"));
+
+            // Large cells outlast the 8 point lunar font: the halving that would take it to 0 is
+            // refused.
+            foreach (string box in new[] { "FK_x_Box", "FK_y_Box", "NFK_y_Box", "XQFK_y_Box", "monthFK_y_Box" })
+                Ui.Find<TextBox>(form, box).Text = "400";
+            for (int i = 0; i < 4; i++)
+                Ui.Find<Button>(form, "button7").PerformClick();
+            Assert.Equal("50", Text(form, "FK_x_Box"));
         }
     }
 
