@@ -680,10 +680,11 @@ namespace CalendarMaker
 			{
 				button2.Enabled = false;
 				button3.Enabled = false;
+				// Export overwrites myPaint.month, so the month chosen in the month box is put back
+				// after the year.
+				int month = myPaint.month;
 				for (int xx = 1; xx <= 12; xx++)
 				{
-					// Export overwrites myPaint.month, so after a full year the working month
-					// stays at 12 while the month box still shows the earlier choice.
 					myPaint.month = xx;
 					ppp = pp + myPaint.year.ToString() + "年" + myPaint.month.ToString() + "月.png";
 					// The progress text is set while the UI thread is busy, so it may not repaint
@@ -691,6 +692,7 @@ namespace CalendarMaker
 					button3.Text = xx.ToString() + "/12";
 					using (Bitmap bmp = myPaint.BmpOut()) bmp.Save(ppp, System.Drawing.Imaging.ImageFormat.Png);
 				}
+				myPaint.month = month;
 				button3.Text = "生成全年月历";
 				button2.Enabled = true;
 				button3.Enabled = true;

@@ -132,11 +132,16 @@ public class MainFormTests
         using (MainForm form = Ui.Open())
         {
             Pick(form, "Year_Box", "2020");
+            Pick(form, "Month_Box", "3");
             Ui.Find<TextBox>(form, "textBox1").Text = folder;
             Ui.Find<Button>(form, "button3").PerformClick();
+            // The month chosen before the year's export is still the one exported alone.
+            Ui.Find<TextBox>(form, "textBox1").Text = dir;
+            Ui.Find<Button>(form, "button2").PerformClick();
         }
         Assert.Equal(Enumerable.Range(1, 12).Select(m => "2020年" + m + "月.png").OrderBy(n => n),
             Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(n => n));
+        Assert.Equal(new[] { "2020年3月.png" }, Directory.GetFiles(dir).Select(Path.GetFileName));
     }
 
     [Fact]
